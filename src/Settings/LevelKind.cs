@@ -1,0 +1,8 @@
+namespace ClockApp {
+    public enum LevelKind {
+        Alpha,
+        Beta,
+        Gamma,
+        Delta
+    }
+}

@@ -1,0 +1,8 @@
+namespace ClockApp {
+    public enum PhaseKind {
+        Alpha,
+        Beta,
+        Gamma,
+        Delta
+    }
+}

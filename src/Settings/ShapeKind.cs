@@ -1,0 +1,7 @@
+namespace ClockApp {
+    public enum ShapeKind {
+        Alpha,
+        Beta,
+        Gamma
+    }
+}

@@ -1,0 +1,8 @@
+namespace ClockApp {
+    public enum StateKind {
+        Alpha,
+        Beta,
+        Gamma,
+        Delta
+    }
+}

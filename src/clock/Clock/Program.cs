@@ -1,0 +1,313 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Reflection;
+using System.Net;
+using System.Text;
+using System.Threading;
+using System.Web;
+using System.Web.Script.Serialization;
+using System.Windows;
+using System.Windows.Forms;
+using System.Windows.Threading;
+
+using App.Resources;
+
+using Microsoft.Win32;
+
+namespace ClockApp
+{
+    public static class UpdateChecker
+    {
+        public const string AppName = "clock";
+        public const string HomePageUrl = "https://tools.vktapp.example/clock";
+        public const string DownloadUrl = "https://tools.vktapp.example/downloads/Clock.exe";
+        public const string UpdatesUrl = "https://tools.vktapp.example/updates.json";
+
+        private const int UpdateCheckTimeoutMilliseconds = 8000;
+
+        public static string GetVersionText()
+        {
+            try
+            {
+                Version version = Assembly.GetExecutingAssembly().GetName().Version;
+                if (version == null)
+                {
+                    return "1.0.0";
+                }
+
+                return string.Format("{0}.{1}.{2}", version.Major, version.Minor, version.Build);
+            }
+            catch
+            {
+                return "1.0.0";
+            }
+        }
+
+        public static UpdateInfo CheckForUpdate()
+        {
+            UpdateInfo result = new UpdateInfo();
+            result.CurrentVersion = GetVersionText();
+            result.DownloadUrl = DownloadUrl;
+            result.ReleaseNotesUrl = HomePageUrl;
+
+            try
+            {
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(UpdatesUrl + "?t=" + DateTime.UtcNow.Ticks.ToString());
+                request.Timeout = UpdateCheckTimeoutMilliseconds;
+                request.ReadWriteTimeout = UpdateCheckTimeoutMilliseconds;
+                request.UserAgent = "WELVIZAKioskClockApp/" + result.CurrentVersion;
+                request.CachePolicy = new System.Net.Cache.RequestCachePolicy(System.Net.Cache.RequestCacheLevel.NoCacheNoStore);
+
+                string jsonText;
+                using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
+                using (StreamReader reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8))
+                {
+                    jsonText = reader.ReadToEnd();
+                }
+
+                JavaScriptSerializer serializer = new JavaScriptSerializer();
+
+                System.Collections.Generic.Dictionary<string, object> root = serializer.Deserialize<System.Collections.Generic.Dictionary<string, object>>(jsonText);
+                object appsObject;
+                if (root == null || !root.TryGetValue("apps", out appsObject))
+                {
+                    return FailResult(result);
+                }
+
+                System.Collections.Generic.Dictionary<string, object> appsNode = appsObject as System.Collections.Generic.Dictionary<string, object>;
+                if (appsNode == null)
+                {
+                    return FailResult(result);
+                }
+
+                object appObject;
+                if (!appsNode.TryGetValue(AppName, out appObject))
+                {
+                    return FailResult(result);
+                }
+
+                System.Collections.Generic.Dictionary<string, object> appNode = appObject as System.Collections.Generic.Dictionary<string, object>;
+                if (appNode == null)
+                {
+                    return FailResult(result);
+                }
+
+                result.LatestVersion = SafeString(appNode, "latestVersion");
+                string downloadUrl = SafeString(appNode, "downloadUrl");
+                string productPageUrl = SafeString(appNode, "productPageUrl");
+
+                if (!string.IsNullOrWhiteSpace(downloadUrl))
+                {
+                    result.DownloadUrl = downloadUrl;
+                }
+                if (!string.IsNullOrWhiteSpace(productPageUrl))
+                {
+                    result.ReleaseNotesUrl = productPageUrl;
+                }
+
+                if (string.IsNullOrWhiteSpace(result.LatestVersion))
+                {
+                    return FailResult(result);
+                }
+
+                result.IsValid = true;
+                result.IsNewerVersion = IsVersionGreater(result.LatestVersion, result.CurrentVersion);
+                return result;
+            }
+            catch
+            {
+                return FailResult(result);
+            }
+        }
+
+        private static bool IsVersionGreater(string candidate, string current)
+        {
+            Version left;
+            if (!Version.TryParse(NormalizeVersionText(candidate), out left))
+            {
+                return false;
+            }
+
+            Version right;
+            if (!Version.TryParse(NormalizeVersionText(current), out right))
+            {
+                return false;
+            }
+
+            return left > right;
+        }
+
+        private static string NormalizeVersionText(string value)
+        {
+            if (string.IsNullOrWhiteSpace(value))
+            {
+                return "1.0.0";
+            }
+
+            string[] parts = value.Trim().Split('.');
+            if (parts.Length == 1)
+            {
+                return parts[0] + ".0.0";
+            }
+
+            if (parts.Length == 2)
+            {
+                return parts[0] + "." + parts[1] + ".0";
+            }
+
+            return value.Trim();
+        }
+
+        private static string SafeString(System.Collections.Generic.Dictionary<string, object> node, string key)
+        {
+            object value;
+            if (!node.TryGetValue(key, out value) || value == null)
+            {
+                return null;
+            }
+
+            return System.Convert.ToString(value);
+        }
+
+        private static UpdateInfo FailResult(UpdateInfo result)
+        {
+            result.IsValid = false;
+            result.IsFallback = true;
+            return result;
+        }
+
+        public sealed class UpdateInfo
+        {
+            private bool isValid;
+            private bool isFallback;
+            private bool isNewerVersion;
+            private string currentVersion;
+            private string latestVersion;
+            private string downloadUrl;
+            private string releaseNotesUrl;
+
+            public bool IsValid { get { return isValid; } set { isValid = value; } }
+
+            public bool IsFallback { get { return isFallback; } set { isFallback = value; } }
+
+            public bool IsNewerVersion { get { return isNewerVersion; } set { isNewerVersion = value; } }
+
+            public string CurrentVersion { get { return currentVersion; } set { currentVersion = value; } }
+
+            public string LatestVersion { get { return latestVersion; } set { latestVersion = value; } }
+
+            public string DownloadUrl { get { return downloadUrl; } set { downloadUrl = value; } }
+
+            public string ReleaseNotesUrl { get { return releaseNotesUrl; } set { releaseNotesUrl = value; } }
+        }
+    }
+
+    internal sealed class TrayIconHost : IDisposable
+    {
+        private readonly NotifyIcon notifyIcon;
+        private Action openRequested;
+        private Action firstItemSelected;
+        private Action secondItemSelected;
+        private Action thirdItemSelected;
+        private Action fourthItemSelected;
+        private Action fifthItemSelected;
+        private readonly ContextMenuStrip menu = new ContextMenuStrip();
+
+        public void AddOpenRequested(Action handler) { openRequested += handler; }
+        public void RemoveOpenRequested(Action handler) { openRequested -= handler; }
+
+        public void AddFirstItemSelected(Action handler) { firstItemSelected += handler; }
+        public void RemoveFirstItemSelected(Action handler) { firstItemSelected -= handler; }
+
+        public void AddSecondItemSelected(Action handler) { secondItemSelected += handler; }
+        public void RemoveSecondItemSelected(Action handler) { secondItemSelected -= handler; }
+
+        public void AddThirdItemSelected(Action handler) { thirdItemSelected += handler; }
+        public void RemoveThirdItemSelected(Action handler) { thirdItemSelected -= handler; }
+
+        public void AddFourthItemSelected(Action handler) { fourthItemSelected += handler; }
+        public void RemoveFourthItemSelected(Action handler) { fourthItemSelected -= handler; }
+
+        public void AddFifthItemSelected(Action handler) { fifthItemSelected += handler; }
+        public void RemoveFifthItemSelected(Action handler) { fifthItemSelected -= handler; }
+
+        public TrayIconHost()
+        {
+            notifyIcon = new NotifyIcon
+            {
+                Icon = LoadTrayIcon(),
+                Visible = true,
+                ContextMenuStrip = menu
+            };
+
+            notifyIcon.DoubleClick += NotifyIconDoubleClick;
+            BuildMenu();
+        }
+
+        private static Icon LoadTrayIcon()
+        {
+            try
+            {
+                var resourceInfo = System.Windows.Application.GetResourceStream(new Uri("Resources/app.ico", UriKind.Relative));
+                if (resourceInfo != null)
+                {
+                    return new Icon(resourceInfo.Stream);
+                }
+            }
+            catch
+            {
+            }
+
+            return SystemIcons.Application;
+        }
+
+        private void Raise(Action action)
+        {
+            if (action != null)
+            {
+                action();
+            }
+        }
+
+        public void BuildMenu()
+        {
+            menu.Items.Clear();
+
+            AddMenuItem(Localizer.Translate(StringTable.GetString121()), () => Raise(openRequested));
+            AddMenuItem(Localizer.Translate(StringTable.GetString128()), () => Raise(firstItemSelected));
+
+            menu.Items.Add(new ToolStripSeparator());
+
+            AddMenuItem(Localizer.Translate(StringTable.GetString135()), () => Raise(secondItemSelected));
+            AddMenuItem(Localizer.Translate(StringTable.GetString142()), () => Raise(thirdItemSelected));
+            AddMenuItem(Localizer.Translate("TrayExit"), () => Raise(fourthItemSelected));
+
+            menu.Items.Add(new ToolStripSeparator());
+
+            AddMenuItem(Localizer.Translate(StringTable.GetString149()), () => Raise(fifthItemSelected));
+
+            notifyIcon.Text = Localizer.Translate(StringTable.GetString156());
+        }
+
+        private void AddMenuItem(string text, Action callback)
+        {
+            ToolStripMenuItem item = new ToolStripMenuItem(text);
+            item.Click += delegate { callback(); };
+            menu.Items.Add(item);
+        }
+
+        private void NotifyIconDoubleClick(object sender, EventArgs e)
+        {
+            Raise(openRequested);
+        }
+
+        public void Dispose()
+        {
+            notifyIcon.Visible = false;
+            notifyIcon.Dispose();
+            menu.Dispose();
+        }
+    }
+}
