@@ -83,7 +83,7 @@ namespace FloatClock
             _tray.AddFifthItemSelected(ExitApp);
 
             Engine = new TimerService(Config);
-            Engine.AddTimerFinished(OnAlarm);
+            Engine.TimerFinished += OnAlarm;
             Engine.Refresh();
             ShowMain();
         }

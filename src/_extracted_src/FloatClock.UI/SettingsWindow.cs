@@ -514,7 +514,7 @@ namespace FloatClock.UI
             if (MessageBox.Show(Localizer.FormatText("Msg_DeleteText", new object[] { timer.Name }), Localizer.Translate("Msg_DeleteTitle"),
                     MessageBoxButton.YesNo, MessageBoxImage.Question) != MessageBoxResult.Yes) return;
 
-            App.Engine.Remove(timer.Id);
+            App.Engine.RemoveById(timer.Id);
             BuildTimerList();
             FloatingWindow window = Floating;
             if (window != null) window.RefreshCards();

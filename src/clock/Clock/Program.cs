@@ -282,7 +282,7 @@ namespace ClockApp
 
             AddMenuItem(Localizer.Translate(StringTable.GetString135()), () => Raise(secondItemSelected));
             AddMenuItem(Localizer.Translate(StringTable.GetString142()), () => Raise(thirdItemSelected));
-            AddMenuItem(Localizer.Translate("TrayExit"), () => Raise(fourthItemSelected));
+            AddMenuItem(Localizer.Translate(StringTable.GetString163()), () => Raise(fourthItemSelected));
 
             menu.Items.Add(new ToolStripSeparator());
 

@@ -288,7 +288,7 @@ namespace FloatClock.UI
                         }
                     }
                 }
-                App.Engine.SaveList();
+                App.Engine.Save();
             }
 
             App.UiRebuildPending = true;

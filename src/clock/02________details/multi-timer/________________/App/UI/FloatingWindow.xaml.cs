@@ -186,10 +186,10 @@ namespace FloatClock.UI
             // 锁定时迷你条也只渲染锁定展示的那一个计时器。
             foreach (TimerItem item in App.Config.Timers)
             {
-                if (!item.Visible || item.Finished || item.Mode == ShapeKind.Stopwatch) continue;
+                if (!item.Visible || item.Finished || item.Mode == ShapeKind.Beta) continue;
                 if (_locked && !ReferenceEquals(item, _lockedSingle)) continue;
                 if (shown == null) shown = item;
-                if (item.State == LevelKind.Running) { shown = item; break; }
+                if (item.State == LevelKind.Beta) { shown = item; break; }
             }
             if (shown == null)
             {
@@ -282,7 +282,7 @@ namespace FloatClock.UI
             SavePosition();
         }
 
-        private void Add_Click(object sender, RoutedEventArgs e) { ((App)System.Windows.Application.Current).OpenEditor(); }
+        private void Add_Click(object sender, RoutedEventArgs e) { ((App)System.Windows.Application.Current).OpenEditor(null); }
         private void Alarm_Click(object sender, RoutedEventArgs e) { ((App)System.Windows.Application.Current).OpenAlarm(); }
         private void Settings_Click(object sender, RoutedEventArgs e) { ((App)System.Windows.Application.Current).ShowSettings(); }
         private void Close_Click(object sender, RoutedEventArgs e) { ((App)System.Windows.Application.Current).HideMain(); }
@@ -327,15 +327,16 @@ namespace FloatClock.UI
             return (sender as FrameworkElement)?.DataContext as TimerItem;
         }
 
-        private void Pause_Click(object sender, RoutedEventArgs e) { App.Engine.Toggle(ItemOf(sender)); }
-        private void Reset_Click(object sender, RoutedEventArgs e) { App.Engine.Reset(ItemOf(sender)); }
+        private void Pause_Click(object sender, RoutedEventArgs e) { App.Engine.ToggleTimerPause(ItemOf(sender)); }
+        private void Reset_Click(object sender, RoutedEventArgs e) { App.Engine.RestartTimer(ItemOf(sender)); }
         private void Remove_Click(object sender, RoutedEventArgs e)
         {
             var item = ItemOf(sender);
             if (item != null && System.Windows.MessageBox.Show(Localizer.FormatText("Msg_DeleteText", new object[] { item.Name }), Localizer.Translate("Msg_DeleteTitle"),
                 MessageBoxButton.YesNo, MessageBoxImage.Question) == MessageBoxResult.Yes)
             {
-                App.Engine.Remove(item.Id);
+                App.Engine.RemoveById(item.Id);
+                RefreshCards();
             }
         }
     }
