@@ -80,7 +80,7 @@ namespace ClockApp
                 buffer[startIndex + s] += (float)(tone * attackDecay * gain);
             }
         }
-        static MemoryStream BuildWave(PhaseKind sound, int volume)
+        internal static MemoryStream BuildWave(PhaseKind sound, int volume)
         {
             double duration;
             switch (sound)

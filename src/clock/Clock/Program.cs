@@ -24,6 +24,7 @@ namespace ClockApp
         public const string HomePageUrl = "https://tools.vktapp.example/clock";
         public const string DownloadUrl = "https://tools.vktapp.example/downloads/Clock.exe";
         public const string UpdatesUrl = "https://tools.vktapp.example/updates.json";
+        public const string UpdatesUrlVariable = "CLOCK_UPDATES_URL";
 
         private const int UpdateCheckTimeoutMilliseconds = 8000;
 
@@ -54,7 +55,13 @@ namespace ClockApp
 
             try
             {
-                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(UpdatesUrl + "?t=" + DateTime.UtcNow.Ticks.ToString());
+                string updatesUrl = Environment.GetEnvironmentVariable(UpdatesUrlVariable);
+                if (string.IsNullOrWhiteSpace(updatesUrl))
+                {
+                    updatesUrl = UpdatesUrl;
+                }
+
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(updatesUrl + "?t=" + DateTime.UtcNow.Ticks.ToString());
                 request.Timeout = UpdateCheckTimeoutMilliseconds;
                 request.ReadWriteTimeout = UpdateCheckTimeoutMilliseconds;
                 request.UserAgent = "WELVIZAKioskClockApp/" + result.CurrentVersion;

@@ -1,0 +1,97 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Threading;
+using ClockApp;
+using FloatClock.Core;
+using Xunit;
+
+namespace Clock.Tests
+{
+    public class TimerServiceTests
+    {
+        public TimerServiceTests() { Assert.NotNull(TestSupport.DataHome); }
+
+        [Fact]
+        public void CountdownFiresOnceUnderTheDispatcherAndEndsFinished()
+        {
+            AppConfig config = new AppConfig();
+            TimerService engine = new TimerService(config);
+            List<TimerItem> fired = new List<TimerItem>();
+            DispatcherFrame frame = new DispatcherFrame();
+            engine.TimerFinished += item => fired.Add(item);
+            TimerItem countdown = new TimerItem { DurationSeconds = 1 };
+            engine.Add(countdown, true);
+            engine.Refresh();
+
+            DispatcherTimer stop = new DispatcherTimer { Interval = TimeSpan.FromSeconds(2.5) };
+            stop.Tick += delegate { stop.Stop(); frame.Continue = false; };
+            stop.Start();
+            Dispatcher.PushFrame(frame);
+            engine.Stop();
+
+            Assert.Equal(new[] { countdown }, fired);
+            Assert.True(countdown.Finished);
+            Assert.Equal(LevelKind.Delta, countdown.State);
+            Assert.Equal("00:00", countdown.Display);
+            Assert.Single(ConfigStorage.LoadConfig().Timers, t => t.Id == countdown.Id && t.Finished);
+        }
+
+        [Fact]
+        public void PauseThenResumeMovesTheTargetByThePausedTime()
+        {
+            AppConfig config = new AppConfig();
+            TimerService engine = new TimerService(config);
+            TimerItem countdown = new TimerItem { DurationSeconds = 600 };
+            engine.Add(countdown, true);
+            DateTime target = countdown.TargetUtc;
+
+            engine.ToggleTimerPause(countdown);
+            Assert.Equal(LevelKind.Gamma, countdown.State);
+            countdown.PausedAtUtc = countdown.PausedAtUtc.AddSeconds(-30);
+            engine.ToggleTimerPause(countdown);
+
+            Assert.False(countdown.Paused);
+            Assert.InRange((countdown.TargetUtc - target).TotalSeconds, 29.5, 31);
+        }
+
+        [Fact]
+        public void RestartRemoveAndSnoozeDoWhatTheySay()
+        {
+            AppConfig config = new AppConfig();
+            TimerService engine = new TimerService(config);
+            TimerItem countdown = new TimerItem { DurationSeconds = 60, Finished = true };
+            TimerItem other = new TimerItem();
+            engine.Add(countdown, false);
+            engine.Add(other, false);
+
+            engine.RestartTimer(countdown);
+            Assert.False(countdown.Finished);
+            Assert.Equal(LevelKind.Beta, countdown.State);
+            Assert.InRange((countdown.TargetUtc - DateTime.UtcNow).TotalSeconds, 58, 60);
+
+            countdown.Finished = true;
+            engine.Snooze(countdown, 10);
+            Assert.False(countdown.Finished);
+            Assert.InRange((countdown.TargetUtc - DateTime.UtcNow).TotalMinutes, 9.9, 10);
+
+            engine.RemoveById(other.Id);
+            Assert.Equal(new[] { countdown }, config.Timers);
+            Assert.Equal(new[] { countdown.Id }, ConfigStorage.LoadConfig().Timers.ConvertAll(t => t.Id));
+        }
+
+        [Fact]
+        public void StopwatchCountsUp()
+        {
+            AppConfig config = new AppConfig();
+            TimerService engine = new TimerService(config);
+            TimerItem stopwatch = new TimerItem { Mode = ShapeKind.Beta };
+            engine.Add(stopwatch, false);
+            stopwatch.StartedUtc = DateTime.UtcNow.AddSeconds(-75);
+
+            Assert.Equal(LevelKind.Beta, stopwatch.State);
+            Assert.Equal("01:15", stopwatch.Display);
+            stopwatch.StartedUtc = DateTime.UtcNow.AddHours(-2).AddMinutes(-3);
+            Assert.Equal("2:03:00", stopwatch.Display);
+        }
+    }
+}

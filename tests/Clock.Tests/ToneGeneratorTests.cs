@@ -1,0 +1,36 @@
+using System;
+using System.IO;
+using System.Text;
+using ClockApp;
+using Xunit;
+
+namespace Clock.Tests
+{
+    public class ToneGeneratorTests
+    {
+        private static int Peak(byte[] wave)
+        {
+            int peak = 0;
+            for (int i = 44; i + 1 < wave.Length; i += 2) peak = Math.Max(peak, Math.Abs((int)BitConverter.ToInt16(wave, i)));
+            return peak;
+        }
+
+        [Theory]
+        [InlineData(PhaseKind.Alpha)]
+        [InlineData(PhaseKind.Beta)]
+        [InlineData(PhaseKind.Gamma)]
+        [InlineData(PhaseKind.Delta)]
+        public void WaveHasAMatchingHeaderAndFollowsTheVolume(PhaseKind sound)
+        {
+            byte[] wave = ToneGenerator.BuildWave(sound, 80).ToArray();
+
+            Assert.Equal("RIFF", Encoding.ASCII.GetString(wave, 0, 4));
+            Assert.Equal(wave.Length - 8, BitConverter.ToInt32(wave, 4));
+            Assert.Equal("WAVEfmt ", Encoding.ASCII.GetString(wave, 8, 8));
+            Assert.Equal(44100, BitConverter.ToInt32(wave, 24));
+            Assert.Equal("data", Encoding.ASCII.GetString(wave, 36, 4));
+            Assert.Equal(wave.Length - 44, BitConverter.ToInt32(wave, 40));
+            Assert.True(Peak(wave) > Peak(ToneGenerator.BuildWave(sound, 20).ToArray()) * 3);
+        }
+    }
+}
