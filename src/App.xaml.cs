@@ -111,8 +111,8 @@ namespace FloatClock
 
         public static void ApplySkin(string name)
         {
-            string skin = "midnight";
-            if (name == "midnight" || name == "carbon" || name == "indigo" || name == "forest" || name == "sunset")
+            string skin = "Midnight";
+            if (Array.IndexOf(SettingsWindow.SkinCodes, name) >= 0)
                 skin = name;
             SkinName = skin;
             var dicts = Current.Resources.MergedDictionaries;

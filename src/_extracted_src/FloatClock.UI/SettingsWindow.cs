@@ -20,7 +20,7 @@ namespace FloatClock.UI
         // ---------------------------------------------------------
         //  皮肤
         // ---------------------------------------------------------
-        private static readonly string[] SkinCodes = { "Paper", "Midnight", "Cyber", "Neon", "Flip", "Frost" };
+        internal static readonly string[] SkinCodes = { "Paper", "Midnight", "Cyber", "Neon", "Flip", "Frost" };
         private static readonly string[] SkinNames = { "Skin_Paper", "Skin_Midnight", "Skin_Cyber", "Skin_Neon", "Skin_Flip", "Skin_Frost" };
         private static readonly string[] SkinAccents = { "#2563EB", "#38BDF8", "#22D3EE", "#F472B6", "#F59E0B", "#0EA5E9" };
         private static readonly string[] SkinCards = { "#FFFFFF", "#1B2433", "#0E2440", "#1D1330", "#1C1D21", "#D9E8F5" };
