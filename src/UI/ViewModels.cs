@@ -18,7 +18,7 @@ namespace FloatClock.UI
                 return Localizer.FormatText("Card_AlarmAt", new object[] { item.AlarmTimeDisplay });
             switch (item.State)
             {
-                case LevelKind.Beta: return Localizer.Translate("State_Running");
+                case LevelKind.Beta:  return Localizer.Translate("State_Running");
                 case LevelKind.Gamma: return Localizer.Translate("State_Paused");
                 case LevelKind.Delta: return Localizer.Translate("State_Done");
                 default:                return string.Empty;
