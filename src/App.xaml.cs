@@ -229,12 +229,14 @@ namespace FloatClock
             _alarm.Show();
             _alarm.Topmost = true;
             _alarm.Activate();
+            if (_floating != null) _floating.RefreshCards();
         }
 
         private void Alarm_Closed(object sender, EventArgs e)
         {
             _alarm = null;
             ToneGenerator.Stop();
+            if (_floating != null) _floating.RefreshCards();
         }
 
         public void ReloadUi()

@@ -327,8 +327,8 @@ namespace FloatClock.UI
             return (sender as FrameworkElement)?.DataContext as TimerItem;
         }
 
-        private void Pause_Click(object sender, RoutedEventArgs e) { App.Engine.ToggleTimerPause(ItemOf(sender)); }
-        private void Reset_Click(object sender, RoutedEventArgs e) { App.Engine.RestartTimer(ItemOf(sender)); }
+        private void Pause_Click(object sender, RoutedEventArgs e) { App.Engine.ToggleTimerPause(ItemOf(sender)); RefreshCards(); }
+        private void Reset_Click(object sender, RoutedEventArgs e) { App.Engine.RestartTimer(ItemOf(sender)); RefreshCards(); }
         private void Remove_Click(object sender, RoutedEventArgs e)
         {
             var item = ItemOf(sender);
