@@ -48,7 +48,7 @@ namespace FloatClock
             _single = new Mutex(true, Paths.Product + ".single", out bool first);
             if (!first)
             {
-                WindowNative.PostMessage(new IntPtr(0xFFFF), 0x8001u, IntPtr.Zero, IntPtr.Zero);
+                WindowNative.PostMessage(new IntPtr(0xFFFF), WindowNative.ShowWindowMessage, IntPtr.Zero, IntPtr.Zero);
                 Shutdown();
                 return;
             }

@@ -39,7 +39,7 @@ namespace FloatClock.Core
             {
                 if (Finished) return LevelKind.Delta;
                 if (Paused) return LevelKind.Gamma;
-                if (Mode == ShapeKind.Beta) return LevelKind.Beta;
+                if (Mode == ShapeKind.Beta) return StartedUtc == DateTime.MinValue ? LevelKind.Alpha : LevelKind.Beta;
                 if (TargetUtc == DateTime.MinValue) return LevelKind.Alpha;
                 return TargetUtc <= DateTime.UtcNow ? LevelKind.Delta : LevelKind.Beta;
             }
@@ -51,7 +51,7 @@ namespace FloatClock.Core
             get
             {
                 DateTime now = DateTime.UtcNow;
-                if (Mode == ShapeKind.Beta) return now - (Paused ? PausedAtUtc : StartedUtc);
+                if (Mode == ShapeKind.Beta) return StartedUtc == DateTime.MinValue ? TimeSpan.Zero : (Paused ? PausedAtUtc : now) - StartedUtc;
                 if (Finished) return TimeSpan.Zero;
                 if (Paused) return TargetUtc - PausedAtUtc;
                 if (TargetUtc == DateTime.MinValue) return Mode == ShapeKind.Gamma ? TimeSpan.FromMinutes(AlarmMinutes) : TimeSpan.Zero;
@@ -116,6 +116,7 @@ namespace FloatClock.Core
             if (Mode == ShapeKind.Gamma) TargetUtc = NextAlarmUtc(now);
             else if (Mode == ShapeKind.Beta) StartedUtc = now;
             else TargetUtc = now.AddSeconds(DurationSeconds);
+            if (Mode == ShapeKind.Beta) TargetUtc = DateTime.MinValue;
             PausedAtUtc = DateTime.MinValue;
             Finished = false;
             Touch();
@@ -127,6 +128,7 @@ namespace FloatClock.Core
             {
                 if (Paused)
                 {
+                    if (TargetUtc > StartedUtc) TargetUtc = TargetUtc + (DateTime.UtcNow - PausedAtUtc);
                     StartedUtc = StartedUtc + (DateTime.UtcNow - PausedAtUtc);
                     PausedAtUtc = DateTime.MinValue;
                 }

@@ -80,6 +80,38 @@ namespace Clock.Tests
         }
 
         [Fact]
+        public void SnoozedStopwatchRingsAfterTheChosenMinutesNotItsDuration()
+        {
+            AppConfig config = new AppConfig();
+            TimerService engine = new TimerService(config);
+            List<TimerItem> fired = new List<TimerItem>();
+            engine.TimerFinished += item => fired.Add(item);
+            TimerItem stopwatch = new TimerItem { Mode = ShapeKind.Beta, DurationSeconds = 1 };
+            engine.Add(stopwatch, true);
+            stopwatch.Finished = true;
+            engine.Refresh();
+
+            engine.Snooze(stopwatch, 1);
+            RunDispatcher(1.5);
+            Assert.Empty(fired);
+
+            stopwatch.StartedUtc = stopwatch.StartedUtc.AddMinutes(-1);
+            stopwatch.TargetUtc = stopwatch.TargetUtc.AddMinutes(-1);
+            RunDispatcher(0.5);
+            engine.Stop();
+            Assert.Equal(new[] { stopwatch }, fired);
+        }
+
+        private static void RunDispatcher(double seconds)
+        {
+            DispatcherFrame frame = new DispatcherFrame();
+            DispatcherTimer stop = new DispatcherTimer { Interval = TimeSpan.FromSeconds(seconds) };
+            stop.Tick += delegate { stop.Stop(); frame.Continue = false; };
+            stop.Start();
+            Dispatcher.PushFrame(frame);
+        }
+
+        [Fact]
         public void StopwatchCountsUp()
         {
             AppConfig config = new AppConfig();
@@ -90,6 +122,9 @@ namespace Clock.Tests
 
             Assert.Equal(LevelKind.Beta, stopwatch.State);
             Assert.Equal("01:15", stopwatch.Display);
+            engine.ToggleTimerPause(stopwatch);
+            Assert.Equal("01:15", stopwatch.Display);
+            engine.ToggleTimerPause(stopwatch);
             stopwatch.StartedUtc = DateTime.UtcNow.AddHours(-2).AddMinutes(-3);
             Assert.Equal("2:03:00", stopwatch.Display);
         }

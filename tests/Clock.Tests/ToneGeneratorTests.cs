@@ -1,6 +1,8 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Text;
+using System.Windows.Threading;
 using ClockApp;
 using Xunit;
 
@@ -31,6 +33,24 @@ namespace Clock.Tests
             Assert.Equal("data", Encoding.ASCII.GetString(wave, 36, 4));
             Assert.Equal(wave.Length - 44, BitConverter.ToInt32(wave, 40));
             Assert.True(Peak(wave) > Peak(ToneGenerator.BuildWave(sound, 20).ToArray()) * 3);
+        }
+
+        [Fact]
+        public void AnAlarmStartedDuringAPreviewIsNotStoppedByThePreviewsTimer()
+        {
+            FieldInfo player = typeof(ToneGenerator).GetField("player", BindingFlags.NonPublic | BindingFlags.Static);
+            ToneGenerator.PlayFor(PhaseKind.Alpha, 10, 100);
+            ToneGenerator.Play(PhaseKind.Beta, 10);
+
+            DispatcherFrame frame = new DispatcherFrame();
+            DispatcherTimer wait = new DispatcherTimer { Interval = TimeSpan.FromMilliseconds(400) };
+            wait.Tick += delegate { wait.Stop(); frame.Continue = false; };
+            wait.Start();
+            Dispatcher.PushFrame(frame);
+
+            Assert.NotNull(player.GetValue(null));
+            ToneGenerator.Stop();
+            Assert.Null(player.GetValue(null));
         }
     }
 }

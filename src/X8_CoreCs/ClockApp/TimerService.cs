@@ -53,7 +53,7 @@ namespace ClockApp
                     else if (item.Mode == ShapeKind.Alpha)
                         due = item.TargetUtc != DateTime.MinValue && item.TargetUtc <= now;
                     else
-                        due = item.DurationSeconds > 0 && (now - item.StartedUtc).TotalSeconds >= item.DurationSeconds;
+                        due = item.TargetUtc > item.StartedUtc ? item.TargetUtc <= now : item.DurationSeconds > 0 && (now - item.StartedUtc).TotalSeconds >= item.DurationSeconds;
                     if (due)
                     {
                         if (item.Mode == ShapeKind.Gamma)

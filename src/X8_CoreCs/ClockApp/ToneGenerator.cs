@@ -47,6 +47,11 @@ namespace ClockApp
         }
         public static void Stop()
         {
+            if (stopTimer != null)
+            {
+                stopTimer.Stop();
+                stopTimer = null;
+            }
             try
             {
                 if (player != null)

@@ -22,6 +22,9 @@ namespace ClockApp
         static extern int SetWindowLong(IntPtr hWnd, int nIndex, int dwNewLong);
         [DllImport("user32.dll")]
         public static extern bool PostMessage(IntPtr hWnd, uint Msg, IntPtr wParam, IntPtr lParam);
+        [DllImport("user32.dll", EntryPoint = "RegisterWindowMessageW", CharSet = CharSet.Unicode)]
+        static extern uint RegisterWindowMessage(string lpString);
+        public static readonly uint ShowWindowMessage = RegisterWindowMessage(Paths.Product + ".show");
         [DllImport("kernel32.dll", CharSet = CharSet.Unicode, SetLastError = true)]
         static extern int GetPackageFamilyName(IntPtr hProcess, ref uint packageFamilyNameLength, StringBuilder packageFamilyName);
         static long GetWindowLongValue(IntPtr hwnd)
@@ -48,8 +51,11 @@ namespace ClockApp
             try
             {
                 uint length = 0u;
-                int result = GetPackageFamilyName(System.Diagnostics.Process.GetCurrentProcess().Handle, ref length, null);
-                return result == 122 || result == 0 && length != 0u;
+                using (System.Diagnostics.Process self = System.Diagnostics.Process.GetCurrentProcess())
+                {
+                    int result = GetPackageFamilyName(self.Handle, ref length, null);
+                    return result == 122 || result == 0 && length != 0u;
+                }
             }
             catch { return false; }
         }

@@ -288,6 +288,7 @@ namespace FloatClock.UI
             App.Engine.Save();
             BuildSkinTiles();   // 重画以更新高亮
             BuildAccentTiles();
+            BuildTimerList();
             SavedText.Text = Localizer.Translate("Set_Saved");
         }
 
@@ -393,7 +394,7 @@ namespace FloatClock.UI
             }
             else if (wantStart)
             {
-                WindowNative.SetStartWithWindows(true, Process.GetCurrentProcess().MainModule.FileName);
+                using (Process self = Process.GetCurrentProcess()) WindowNative.SetStartWithWindows(true, self.MainModule.FileName);
             }
             else
             {

@@ -255,6 +255,7 @@ namespace FloatClock.UI
             bool structural = _original == null || item.Mode != mode || item.Repeat != repeat
                 || item.RepeatDays != repeatDays
                 || (isAlarm && item.AlarmMinutes != alarmMinutes)
+                || (mode == ShapeKind.Alpha && item.DurationSeconds != durationSeconds)
                 || item.Finished || item.TargetUtc == DateTime.MinValue;
 
             item.Name = string.IsNullOrWhiteSpace(NameBox.Text) ? Localizer.Translate("App_Name") : NameBox.Text.Trim();

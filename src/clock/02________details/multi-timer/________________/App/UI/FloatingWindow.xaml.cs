@@ -81,7 +81,7 @@ namespace FloatClock.UI
 
         private IntPtr WndProc(IntPtr hwnd, int msg, IntPtr wParam, IntPtr lParam, ref bool handled)
         {
-            if (msg == 0x8001)
+            if (msg == (int)WindowNative.ShowWindowMessage)
             {
                 Dispatcher.Invoke(() => { Show(); Topmost = App.Config.TopMost; Activate(); });
                 handled = true;
@@ -248,7 +248,9 @@ namespace FloatClock.UI
         private void SnapToEdge()
         {
             const double margin = 12;
-            System.Drawing.Rectangle bounds = System.Windows.Forms.Screen.FromHandle(_source.Handle).WorkingArea;
+            System.Drawing.Rectangle area = System.Windows.Forms.Screen.FromHandle(_source.Handle).WorkingArea;
+            Matrix toDip = _source.CompositionTarget.TransformFromDevice;
+            Rect bounds = new Rect(toDip.Transform(new Point(area.Left, area.Top)), toDip.Transform(new Point(area.Right, area.Bottom)));
             if (Math.Abs(Left - bounds.Left) < 40) Left = bounds.Left + margin;
             if (Math.Abs(Left + Width - bounds.Right) < 40) Left = bounds.Right - Width - margin;
             if (Math.Abs(Top - bounds.Top) < 40) Top = bounds.Top + margin;
