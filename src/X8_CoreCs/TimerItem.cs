@@ -114,9 +114,12 @@ namespace FloatClock.Core
         {
             DateTime now = DateTime.UtcNow;
             if (Mode == ShapeKind.Gamma) TargetUtc = NextAlarmUtc(now);
-            else if (Mode == ShapeKind.Beta) StartedUtc = now;
+            else if (Mode == ShapeKind.Beta)
+            {
+                StartedUtc = now;
+                TargetUtc = DateTime.MinValue;
+            }
             else TargetUtc = now.AddSeconds(DurationSeconds);
-            if (Mode == ShapeKind.Beta) TargetUtc = DateTime.MinValue;
             PausedAtUtc = DateTime.MinValue;
             Finished = false;
             Touch();

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Windows.Threading;
 using ClockApp;
 using FloatClock.Core;
 using Xunit;
@@ -17,16 +16,12 @@ namespace Clock.Tests
             AppConfig config = new AppConfig();
             TimerService engine = new TimerService(config);
             List<TimerItem> fired = new List<TimerItem>();
-            DispatcherFrame frame = new DispatcherFrame();
             engine.TimerFinished += item => fired.Add(item);
             TimerItem countdown = new TimerItem { DurationSeconds = 1 };
             engine.Add(countdown, true);
             engine.Refresh();
 
-            DispatcherTimer stop = new DispatcherTimer { Interval = TimeSpan.FromSeconds(2.5) };
-            stop.Tick += delegate { stop.Stop(); frame.Continue = false; };
-            stop.Start();
-            Dispatcher.PushFrame(frame);
+            TestSupport.RunDispatcher(2.5);
             engine.Stop();
 
             Assert.Equal(new[] { countdown }, fired);
@@ -92,23 +87,14 @@ namespace Clock.Tests
             engine.Refresh();
 
             engine.Snooze(stopwatch, 1);
-            RunDispatcher(1.5);
+            TestSupport.RunDispatcher(1.5);
             Assert.Empty(fired);
 
             stopwatch.StartedUtc = stopwatch.StartedUtc.AddMinutes(-1);
             stopwatch.TargetUtc = stopwatch.TargetUtc.AddMinutes(-1);
-            RunDispatcher(0.5);
+            TestSupport.RunDispatcher(0.5);
             engine.Stop();
             Assert.Equal(new[] { stopwatch }, fired);
-        }
-
-        private static void RunDispatcher(double seconds)
-        {
-            DispatcherFrame frame = new DispatcherFrame();
-            DispatcherTimer stop = new DispatcherTimer { Interval = TimeSpan.FromSeconds(seconds) };
-            stop.Tick += delegate { stop.Stop(); frame.Continue = false; };
-            stop.Start();
-            Dispatcher.PushFrame(frame);
         }
 
         [Fact]

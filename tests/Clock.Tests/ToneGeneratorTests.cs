@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Reflection;
 using System.Text;
-using System.Windows.Threading;
 using ClockApp;
 using Xunit;
 
@@ -41,12 +40,7 @@ namespace Clock.Tests
             FieldInfo player = typeof(ToneGenerator).GetField("player", BindingFlags.NonPublic | BindingFlags.Static);
             ToneGenerator.PlayFor(PhaseKind.Alpha, 10, 100);
             ToneGenerator.Play(PhaseKind.Beta, 10);
-
-            DispatcherFrame frame = new DispatcherFrame();
-            DispatcherTimer wait = new DispatcherTimer { Interval = TimeSpan.FromMilliseconds(400) };
-            wait.Tick += delegate { wait.Stop(); frame.Continue = false; };
-            wait.Start();
-            Dispatcher.PushFrame(frame);
+            TestSupport.RunDispatcher(0.4);
 
             Assert.NotNull(player.GetValue(null));
             ToneGenerator.Stop();

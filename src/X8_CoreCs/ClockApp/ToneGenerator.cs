@@ -34,11 +34,6 @@ namespace ClockApp
         public static void PlayFor(PhaseKind sound, int volume, int durationMs)
         {
             Play(sound, volume);
-            if (stopTimer != null)
-            {
-                stopTimer.Stop();
-                stopTimer = null;
-            }
             stopTimer = new DispatcherTimer { Interval = TimeSpan.FromMilliseconds(durationMs) };
             EventHandler tickHandler = null;
             tickHandler = (s, args) => { stopTimer.Tick -= tickHandler; stopTimer.Stop(); stopTimer = null; Stop(); };
