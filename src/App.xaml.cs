@@ -117,7 +117,7 @@ namespace FloatClock
             SkinName = skin;
             var dicts = Current.Resources.MergedDictionaries;
             dicts.Clear();
-            dicts.Add(new ResourceDictionary { Source = new Uri("Ui/Skins/" + skin + ".xaml", UriKind.Relative) });
+            dicts.Add(new ResourceDictionary { Source = new Uri("UI/Skins/" + skin + ".xaml", UriKind.Relative) });
         }
 
         public static void ApplyAccent(string hex)
