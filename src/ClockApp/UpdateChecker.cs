@@ -1,20 +1,10 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.IO;
 using System.Reflection;
 using System.Net;
 using System.Text;
-using System.Threading;
-using System.Web;
 using System.Web.Script.Serialization;
-using System.Windows;
-using System.Windows.Forms;
-using System.Windows.Threading;
-
-using App.Resources;
-
-using Microsoft.Win32;
 
 namespace ClockApp
 {
@@ -76,14 +66,14 @@ namespace ClockApp
 
                 JavaScriptSerializer serializer = new JavaScriptSerializer();
 
-                System.Collections.Generic.Dictionary<string, object> root = serializer.Deserialize<System.Collections.Generic.Dictionary<string, object>>(jsonText);
+                Dictionary<string, object> root = serializer.Deserialize<Dictionary<string, object>>(jsonText);
                 object appsObject;
                 if (root == null || !root.TryGetValue("apps", out appsObject))
                 {
                     return FailResult(result);
                 }
 
-                System.Collections.Generic.Dictionary<string, object> appsNode = appsObject as System.Collections.Generic.Dictionary<string, object>;
+                Dictionary<string, object> appsNode = appsObject as Dictionary<string, object>;
                 if (appsNode == null)
                 {
                     return FailResult(result);
@@ -95,7 +85,7 @@ namespace ClockApp
                     return FailResult(result);
                 }
 
-                System.Collections.Generic.Dictionary<string, object> appNode = appObject as System.Collections.Generic.Dictionary<string, object>;
+                Dictionary<string, object> appNode = appObject as Dictionary<string, object>;
                 if (appNode == null)
                 {
                     return FailResult(result);
@@ -167,7 +157,7 @@ namespace ClockApp
             return value.Trim();
         }
 
-        private static string SafeString(System.Collections.Generic.Dictionary<string, object> node, string key)
+        private static string SafeString(Dictionary<string, object> node, string key)
         {
             object value;
             if (!node.TryGetValue(key, out value) || value == null)
@@ -175,7 +165,7 @@ namespace ClockApp
                 return null;
             }
 
-            return System.Convert.ToString(value);
+            return Convert.ToString(value);
         }
 
         private static UpdateInfo FailResult(UpdateInfo result)
@@ -208,113 +198,6 @@ namespace ClockApp
             public string DownloadUrl { get { return downloadUrl; } set { downloadUrl = value; } }
 
             public string ReleaseNotesUrl { get { return releaseNotesUrl; } set { releaseNotesUrl = value; } }
-        }
-    }
-
-    internal sealed class TrayIconHost : IDisposable
-    {
-        private readonly NotifyIcon notifyIcon;
-        private Action openRequested;
-        private Action firstItemSelected;
-        private Action secondItemSelected;
-        private Action thirdItemSelected;
-        private Action fourthItemSelected;
-        private Action fifthItemSelected;
-        private readonly ContextMenuStrip menu = new ContextMenuStrip();
-
-        public void AddOpenRequested(Action handler) { openRequested += handler; }
-        public void RemoveOpenRequested(Action handler) { openRequested -= handler; }
-
-        public void AddFirstItemSelected(Action handler) { firstItemSelected += handler; }
-        public void RemoveFirstItemSelected(Action handler) { firstItemSelected -= handler; }
-
-        public void AddSecondItemSelected(Action handler) { secondItemSelected += handler; }
-        public void RemoveSecondItemSelected(Action handler) { secondItemSelected -= handler; }
-
-        public void AddThirdItemSelected(Action handler) { thirdItemSelected += handler; }
-        public void RemoveThirdItemSelected(Action handler) { thirdItemSelected -= handler; }
-
-        public void AddFourthItemSelected(Action handler) { fourthItemSelected += handler; }
-        public void RemoveFourthItemSelected(Action handler) { fourthItemSelected -= handler; }
-
-        public void AddFifthItemSelected(Action handler) { fifthItemSelected += handler; }
-        public void RemoveFifthItemSelected(Action handler) { fifthItemSelected -= handler; }
-
-        public TrayIconHost()
-        {
-            notifyIcon = new NotifyIcon
-            {
-                Icon = LoadTrayIcon(),
-                Visible = true,
-                ContextMenuStrip = menu
-            };
-
-            notifyIcon.DoubleClick += NotifyIconDoubleClick;
-            BuildMenu();
-        }
-
-        private static Icon LoadTrayIcon()
-        {
-            try
-            {
-                var resourceInfo = System.Windows.Application.GetResourceStream(new Uri("Resources/app.ico", UriKind.Relative));
-                if (resourceInfo != null)
-                {
-                    return new Icon(resourceInfo.Stream);
-                }
-            }
-            catch
-            {
-            }
-
-            return SystemIcons.Application;
-        }
-
-        private void Raise(Action action)
-        {
-            if (action != null)
-            {
-                action();
-            }
-        }
-
-        public void BuildMenu()
-        {
-            menu.Items.Clear();
-
-            AddMenuItem(Localizer.Translate(StringTable.GetString121()), () => Raise(openRequested));
-            AddMenuItem(Localizer.Translate(StringTable.GetString128()), () => Raise(firstItemSelected));
-
-            menu.Items.Add(new ToolStripSeparator());
-
-            AddMenuItem(Localizer.Translate(StringTable.GetString135()), () => Raise(secondItemSelected));
-            AddMenuItem(Localizer.Translate(StringTable.GetString142()), () => Raise(thirdItemSelected));
-            AddMenuItem(Localizer.Translate(StringTable.GetString163()), () => Raise(fourthItemSelected));
-
-            menu.Items.Add(new ToolStripSeparator());
-
-            AddMenuItem(Localizer.Translate(StringTable.GetString149()), () => Raise(fifthItemSelected));
-
-            notifyIcon.Text = Localizer.Translate(StringTable.GetString156());
-        }
-
-        private void AddMenuItem(string text, Action callback)
-        {
-            ToolStripMenuItem item = new ToolStripMenuItem(text);
-            item.Click += delegate { callback(); };
-            menu.Items.Add(item);
-        }
-
-        private void NotifyIconDoubleClick(object sender, EventArgs e)
-        {
-            Raise(openRequested);
-        }
-
-        public void Dispose()
-        {
-            notifyIcon.Visible = false;
-            notifyIcon.Dispose();
-            menu.Dispose();
         }
     }
 }
