@@ -76,11 +76,11 @@ namespace FloatClock
 
             _tray = new TrayIconHost();
             _tray.AddOpenRequested(ShowMain);
-            _tray.AddFirstItemSelected(HideMain);
-            _tray.AddSecondItemSelected(() => OpenEditor(null));
-            _tray.AddThirdItemSelected(ShowSettings);
-            _tray.AddFourthItemSelected(OpenActivate);
-            _tray.AddFifthItemSelected(ExitApp);
+            _tray.AddHideRequested(HideMain);
+            _tray.AddNewTimerRequested(() => OpenEditor(null));
+            _tray.AddSettingsRequested(ShowSettings);
+            _tray.AddActivateRequested(OpenActivate);
+            _tray.AddExitRequested(ExitApp);
 
             Engine = new TimerService(Config);
             Engine.TimerFinished += OnAlarm;

@@ -9,30 +9,30 @@ namespace ClockApp
     {
         private readonly NotifyIcon notifyIcon;
         private Action openRequested;
-        private Action firstItemSelected;
-        private Action secondItemSelected;
-        private Action thirdItemSelected;
-        private Action fourthItemSelected;
-        private Action fifthItemSelected;
+        private Action hideRequested;
+        private Action newTimerRequested;
+        private Action settingsRequested;
+        private Action activateRequested;
+        private Action exitRequested;
         private readonly ContextMenuStrip menu = new ContextMenuStrip();
 
         public void AddOpenRequested(Action handler) { openRequested += handler; }
         public void RemoveOpenRequested(Action handler) { openRequested -= handler; }
 
-        public void AddFirstItemSelected(Action handler) { firstItemSelected += handler; }
-        public void RemoveFirstItemSelected(Action handler) { firstItemSelected -= handler; }
+        public void AddHideRequested(Action handler) { hideRequested += handler; }
+        public void RemoveHideRequested(Action handler) { hideRequested -= handler; }
 
-        public void AddSecondItemSelected(Action handler) { secondItemSelected += handler; }
-        public void RemoveSecondItemSelected(Action handler) { secondItemSelected -= handler; }
+        public void AddNewTimerRequested(Action handler) { newTimerRequested += handler; }
+        public void RemoveNewTimerRequested(Action handler) { newTimerRequested -= handler; }
 
-        public void AddThirdItemSelected(Action handler) { thirdItemSelected += handler; }
-        public void RemoveThirdItemSelected(Action handler) { thirdItemSelected -= handler; }
+        public void AddSettingsRequested(Action handler) { settingsRequested += handler; }
+        public void RemoveSettingsRequested(Action handler) { settingsRequested -= handler; }
 
-        public void AddFourthItemSelected(Action handler) { fourthItemSelected += handler; }
-        public void RemoveFourthItemSelected(Action handler) { fourthItemSelected -= handler; }
+        public void AddActivateRequested(Action handler) { activateRequested += handler; }
+        public void RemoveActivateRequested(Action handler) { activateRequested -= handler; }
 
-        public void AddFifthItemSelected(Action handler) { fifthItemSelected += handler; }
-        public void RemoveFifthItemSelected(Action handler) { fifthItemSelected -= handler; }
+        public void AddExitRequested(Action handler) { exitRequested += handler; }
+        public void RemoveExitRequested(Action handler) { exitRequested -= handler; }
 
         public TrayIconHost()
         {
@@ -77,17 +77,17 @@ namespace ClockApp
             menu.Items.Clear();
 
             AddMenuItem(Localizer.Translate(StringTable.GetString121()), () => Raise(openRequested));
-            AddMenuItem(Localizer.Translate(StringTable.GetString128()), () => Raise(firstItemSelected));
+            AddMenuItem(Localizer.Translate(StringTable.GetString128()), () => Raise(hideRequested));
 
             menu.Items.Add(new ToolStripSeparator());
 
-            AddMenuItem(Localizer.Translate(StringTable.GetString135()), () => Raise(secondItemSelected));
-            AddMenuItem(Localizer.Translate(StringTable.GetString142()), () => Raise(thirdItemSelected));
-            AddMenuItem(Localizer.Translate(StringTable.GetString163()), () => Raise(fourthItemSelected));
+            AddMenuItem(Localizer.Translate(StringTable.GetString135()), () => Raise(newTimerRequested));
+            AddMenuItem(Localizer.Translate(StringTable.GetString142()), () => Raise(settingsRequested));
+            AddMenuItem(Localizer.Translate(StringTable.GetString163()), () => Raise(activateRequested));
 
             menu.Items.Add(new ToolStripSeparator());
 
-            AddMenuItem(Localizer.Translate(StringTable.GetString149()), () => Raise(fifthItemSelected));
+            AddMenuItem(Localizer.Translate(StringTable.GetString149()), () => Raise(exitRequested));
 
             notifyIcon.Text = Localizer.Translate(StringTable.GetString156());
         }
