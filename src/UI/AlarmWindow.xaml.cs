@@ -45,7 +45,7 @@ namespace FloatClock.UI
             Close();
         }
 
-        private void Snooze10_Click(object sender, RoutedEventArgs e)
+        private void SnoozeDouble_Click(object sender, RoutedEventArgs e)
         {
             App.Engine.Snooze(_item, _snoozeMinutes * 2);
             Close();
