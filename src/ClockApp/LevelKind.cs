@@ -1,8 +1,8 @@
 namespace ClockApp {
     public enum LevelKind {
-        Alpha,
-        Beta,
-        Gamma,
-        Delta
+        NotStarted,
+        Running,
+        Paused,
+        Done
     }
 }

@@ -1,8 +1,8 @@
 namespace ClockApp {
     public enum PhaseKind {
-        Alpha,
-        Beta,
-        Gamma,
-        Delta
+        Fanfare,
+        Simple,
+        Whisper,
+        Grand
     }
 }

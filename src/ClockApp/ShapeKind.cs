@@ -1,7 +1,7 @@
 namespace ClockApp {
     public enum ShapeKind {
-        Alpha,
-        Beta,
-        Gamma
+        Countdown,
+        Stopwatch,
+        Alarm
     }
 }

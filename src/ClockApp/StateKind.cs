@@ -1,8 +1,8 @@
 namespace ClockApp {
     public enum StateKind {
-        Alpha,
-        Beta,
-        Gamma,
-        Delta
+        Once,
+        Daily,
+        Weekdays,
+        SelectedDays
     }
 }

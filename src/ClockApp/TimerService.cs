@@ -20,16 +20,16 @@ namespace ClockApp
             DateTime now = DateTime.UtcNow;
             foreach (TimerItem item in config.Timers)
             {
-                if (item.Mode == ShapeKind.Gamma)
+                if (item.Mode == ShapeKind.Alarm)
                 {
                     if (!item.Paused && !item.Finished && (item.TargetUtc == DateTime.MinValue || item.TargetUtc <= now))
                         item.TargetUtc = item.NextAlarmUtc(now);
                 }
                 else
                 {
-                    if (item.Mode == ShapeKind.Alpha && item.TargetUtc != DateTime.MinValue && item.TargetUtc <= now && !item.Finished && item.PausedAtUtc == DateTime.MinValue)
+                    if (item.Mode == ShapeKind.Countdown && item.TargetUtc != DateTime.MinValue && item.TargetUtc <= now && !item.Finished && item.PausedAtUtc == DateTime.MinValue)
                         item.Finished = true;
-                    if (item.Mode == ShapeKind.Beta && item.StartedUtc == DateTime.MinValue) item.Begin();
+                    if (item.Mode == ShapeKind.Stopwatch && item.StartedUtc == DateTime.MinValue) item.Begin();
                 }
                 item.Touch();
             }
@@ -48,20 +48,20 @@ namespace ClockApp
                 if (!item.Finished && !item.Paused)
                 {
                     bool due;
-                    if (item.Mode == ShapeKind.Gamma)
+                    if (item.Mode == ShapeKind.Alarm)
                         due = item.TargetUtc != DateTime.MinValue && item.TargetUtc <= now;
-                    else if (item.Mode == ShapeKind.Alpha)
+                    else if (item.Mode == ShapeKind.Countdown)
                         due = item.TargetUtc != DateTime.MinValue && item.TargetUtc <= now;
                     else
                         due = item.TargetUtc > item.StartedUtc ? item.TargetUtc <= now : item.DurationSeconds > 0 && (now - item.StartedUtc).TotalSeconds >= item.DurationSeconds;
                     if (due)
                     {
-                        if (item.Mode == ShapeKind.Gamma)
+                        if (item.Mode == ShapeKind.Alarm)
                         {
-                            if (item.Repeat != StateKind.Alpha) item.TargetUtc = item.NextAlarmUtc(now);
+                            if (item.Repeat != StateKind.Once) item.TargetUtc = item.NextAlarmUtc(now);
                             else item.Finished = true;
                         }
-                        else if (item.Mode == ShapeKind.Alpha && item.ShouldRepeatOn(now))
+                        else if (item.Mode == ShapeKind.Countdown && item.ShouldRepeatOn(now))
                         {
                             item.TargetUtc = now.AddSeconds(item.DurationSeconds);
                         }
@@ -82,16 +82,16 @@ namespace ClockApp
         {
             if (item == null) return;
             config.Timers.Add(item);
-            if (item.Mode == ShapeKind.Gamma && item.TargetUtc == DateTime.MinValue && !item.Finished)
+            if (item.Mode == ShapeKind.Alarm && item.TargetUtc == DateTime.MinValue && !item.Finished)
             {
                 item.Begin();
                 if (!start) item.TogglePause();
             }
-            else if (start && !item.Finished && item.TargetUtc == DateTime.MinValue && item.Mode == ShapeKind.Alpha)
+            else if (start && !item.Finished && item.TargetUtc == DateTime.MinValue && item.Mode == ShapeKind.Countdown)
             {
                 item.Begin();
             }
-            if (item.Mode == ShapeKind.Beta && item.StartedUtc == DateTime.MinValue) item.Begin();
+            if (item.Mode == ShapeKind.Stopwatch && item.StartedUtc == DateTime.MinValue) item.Begin();
             item.Touch();
             Save();
         }
@@ -110,7 +110,7 @@ namespace ClockApp
             item.Finished = false;
             item.PausedAtUtc = DateTime.MinValue;
             item.TargetUtc = DateTime.UtcNow.AddMinutes(minutes);
-            if (item.Mode == ShapeKind.Beta) item.StartedUtc = DateTime.UtcNow;
+            if (item.Mode == ShapeKind.Stopwatch) item.StartedUtc = DateTime.UtcNow;
             item.Touch();
             Save();
         }

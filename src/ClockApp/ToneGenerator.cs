@@ -85,9 +85,9 @@ namespace ClockApp
             double duration;
             switch (sound)
             {
-                case PhaseKind.Beta: duration = 3.0; break;
-                case PhaseKind.Gamma: duration = 2.2; break;
-                case PhaseKind.Delta: duration = 2.9; break;
+                case PhaseKind.Simple: duration = 3.0; break;
+                case PhaseKind.Whisper: duration = 2.2; break;
+                case PhaseKind.Grand: duration = 2.9; break;
                 default: duration = 2.5; break;
             }
             int sampleCount = (int)(SampleRate * duration);
@@ -95,9 +95,9 @@ namespace ClockApp
             double level = Math.Max(0.0, Math.Min(1.0, volume / 100.0)) * 0.90;
             switch (sound)
             {
-                case PhaseKind.Beta: Simple(sampleBuffer, level); break;
-                case PhaseKind.Gamma: Whisper(sampleBuffer, level); break;
-                case PhaseKind.Delta: Grand(sampleBuffer, level); break;
+                case PhaseKind.Simple: Simple(sampleBuffer, level); break;
+                case PhaseKind.Whisper: Whisper(sampleBuffer, level); break;
+                case PhaseKind.Grand: Grand(sampleBuffer, level); break;
                 default: Fanfare(sampleBuffer, level); break;
             }
             MemoryStream stream = new MemoryStream();

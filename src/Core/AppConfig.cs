@@ -44,7 +44,7 @@ namespace FloatClock.Core
             LockPosition = false;
             StartWithWindows = false;
             SoundEnabled = true;
-            DefaultSound = global::ClockApp.PhaseKind.Delta;
+            DefaultSound = global::ClockApp.PhaseKind.Grand;
             Volume = 70;
             AlarmSnooze = 5;
             ShowClock = true;

@@ -37,11 +37,11 @@ namespace FloatClock.Core
         {
             get
             {
-                if (Finished) return LevelKind.Delta;
-                if (Paused) return LevelKind.Gamma;
-                if (Mode == ShapeKind.Beta) return StartedUtc == DateTime.MinValue ? LevelKind.Alpha : LevelKind.Beta;
-                if (TargetUtc == DateTime.MinValue) return LevelKind.Alpha;
-                return TargetUtc <= DateTime.UtcNow ? LevelKind.Delta : LevelKind.Beta;
+                if (Finished) return LevelKind.Done;
+                if (Paused) return LevelKind.Paused;
+                if (Mode == ShapeKind.Stopwatch) return StartedUtc == DateTime.MinValue ? LevelKind.NotStarted : LevelKind.Running;
+                if (TargetUtc == DateTime.MinValue) return LevelKind.NotStarted;
+                return TargetUtc <= DateTime.UtcNow ? LevelKind.Done : LevelKind.Running;
             }
         }
 
@@ -51,10 +51,10 @@ namespace FloatClock.Core
             get
             {
                 DateTime now = DateTime.UtcNow;
-                if (Mode == ShapeKind.Beta) return StartedUtc == DateTime.MinValue ? TimeSpan.Zero : (Paused ? PausedAtUtc : now) - StartedUtc;
+                if (Mode == ShapeKind.Stopwatch) return StartedUtc == DateTime.MinValue ? TimeSpan.Zero : (Paused ? PausedAtUtc : now) - StartedUtc;
                 if (Finished) return TimeSpan.Zero;
                 if (Paused) return TargetUtc - PausedAtUtc;
-                if (TargetUtc == DateTime.MinValue) return Mode == ShapeKind.Gamma ? TimeSpan.FromMinutes(AlarmMinutes) : TimeSpan.Zero;
+                if (TargetUtc == DateTime.MinValue) return Mode == ShapeKind.Alarm ? TimeSpan.FromMinutes(AlarmMinutes) : TimeSpan.Zero;
                 TimeSpan left = TargetUtc - now;
                 return left > TimeSpan.Zero ? left : TimeSpan.Zero;
             }
@@ -76,9 +76,9 @@ namespace FloatClock.Core
         {
             get
             {
-                double total = Mode == ShapeKind.Gamma ? 86400 : (DurationSeconds > 0 ? DurationSeconds : 1);
+                double total = Mode == ShapeKind.Alarm ? 86400 : (DurationSeconds > 0 ? DurationSeconds : 1);
                 double remaining;
-                if (Mode == ShapeKind.Beta)
+                if (Mode == ShapeKind.Stopwatch)
                 {
                     remaining = Value.TotalSeconds % total;
                 }
@@ -96,12 +96,12 @@ namespace FloatClock.Core
         {
             Id = Guid.NewGuid().ToString(StringTable.IdFormat());
             Name = StringTable.DefaultTimerName();
-            Mode = ShapeKind.Alpha;
+            Mode = ShapeKind.Countdown;
             DurationSeconds = 300;
             AlarmMinutes = 450;
-            Repeat = StateKind.Alpha;
+            Repeat = StateKind.Once;
             RepeatDays = 0;
-            Sound = PhaseKind.Delta;
+            Sound = PhaseKind.Grand;
             Accent = StringTable.DefaultTimerAccent();
             Visible = true;
             TargetUtc = DateTime.MinValue;
@@ -113,8 +113,8 @@ namespace FloatClock.Core
         public void Begin()
         {
             DateTime now = DateTime.UtcNow;
-            if (Mode == ShapeKind.Gamma) TargetUtc = NextAlarmUtc(now);
-            else if (Mode == ShapeKind.Beta)
+            if (Mode == ShapeKind.Alarm) TargetUtc = NextAlarmUtc(now);
+            else if (Mode == ShapeKind.Stopwatch)
             {
                 StartedUtc = now;
                 TargetUtc = DateTime.MinValue;
@@ -127,7 +127,7 @@ namespace FloatClock.Core
 
         public void TogglePause()
         {
-            if (Mode == ShapeKind.Beta)
+            if (Mode == ShapeKind.Stopwatch)
             {
                 if (Paused)
                 {
@@ -172,7 +172,7 @@ namespace FloatClock.Core
                 DateTime day = local.Date.AddDays(offset);
                 DateTime candidate = day.AddMinutes(AlarmMinutes);
                 if (candidate <= local) continue;
-                if (Repeat == StateKind.Alpha || ShouldRepeatOn(day)) return candidate.ToUniversalTime();
+                if (Repeat == StateKind.Once || ShouldRepeatOn(day)) return candidate.ToUniversalTime();
             }
             return utc.AddDays(1);
         }
@@ -182,11 +182,11 @@ namespace FloatClock.Core
             DateTime local = day.Kind == DateTimeKind.Utc ? day.ToLocalTime() : day;
             switch (Repeat)
             {
-                case StateKind.Beta:
+                case StateKind.Daily:
                     return true;
-                case StateKind.Gamma:
+                case StateKind.Weekdays:
                     return local.DayOfWeek != DayOfWeek.Saturday && local.DayOfWeek != DayOfWeek.Sunday;
-                case StateKind.Delta:
+                case StateKind.SelectedDays:
                     return (RepeatDays & (1 << (int)local.DayOfWeek)) != 0;
                 default:
                     return false;

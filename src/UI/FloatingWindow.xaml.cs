@@ -186,10 +186,10 @@ namespace FloatClock.UI
             // 锁定时迷你条也只渲染锁定展示的那一个计时器。
             foreach (TimerItem item in App.Config.Timers)
             {
-                if (!item.Visible || item.Finished || item.Mode == ShapeKind.Beta) continue;
+                if (!item.Visible || item.Finished || item.Mode == ShapeKind.Stopwatch) continue;
                 if (_locked && !ReferenceEquals(item, _lockedSingle)) continue;
                 if (shown == null) shown = item;
-                if (item.State == LevelKind.Beta) { shown = item; break; }
+                if (item.State == LevelKind.Running) { shown = item; break; }
             }
             if (shown == null)
             {

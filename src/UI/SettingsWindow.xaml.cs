@@ -262,9 +262,9 @@ namespace FloatClock.UI
         {
             switch (sound)
             {
-                case PhaseKind.Alpha: return 1;
-                case PhaseKind.Beta: return 2;
-                case PhaseKind.Gamma: return 3;
+                case PhaseKind.Fanfare: return 1;
+                case PhaseKind.Simple: return 2;
+                case PhaseKind.Whisper: return 3;
                 default: return 0;
             }
         }
@@ -273,10 +273,10 @@ namespace FloatClock.UI
         {
             switch (index)
             {
-                case 1: return PhaseKind.Alpha;
-                case 2: return PhaseKind.Beta;
-                case 3: return PhaseKind.Gamma;
-                default: return PhaseKind.Delta;
+                case 1: return PhaseKind.Fanfare;
+                case 2: return PhaseKind.Simple;
+                case 3: return PhaseKind.Whisper;
+                default: return PhaseKind.Grand;
             }
         }
 
@@ -455,7 +455,7 @@ namespace FloatClock.UI
                 };
                 Grid.SetColumn(bar, 0);
 
-                string display = timer.Mode == ShapeKind.Gamma ? Localizer.FormatText("Card_AlarmAt", new object[] { timer.AlarmTimeDisplay }) : timer.Display;
+                string display = timer.Mode == ShapeKind.Alarm ? Localizer.FormatText("Card_AlarmAt", new object[] { timer.AlarmTimeDisplay }) : timer.Display;
                 var toggle = new CheckBox
                 {
                     Content = timer.Name + "  ·  " + display,

@@ -79,9 +79,9 @@ namespace FloatClock.UI
         {
             switch (sound)
             {
-                case PhaseKind.Alpha: return 1;
-                case PhaseKind.Beta: return 2;
-                case PhaseKind.Gamma: return 3;
+                case PhaseKind.Fanfare: return 1;
+                case PhaseKind.Simple: return 2;
+                case PhaseKind.Whisper: return 3;
                 default: return 0;
             }
         }
@@ -90,10 +90,10 @@ namespace FloatClock.UI
         {
             switch (index)
             {
-                case 1: return PhaseKind.Alpha;
-                case 2: return PhaseKind.Beta;
-                case 3: return PhaseKind.Gamma;
-                default: return PhaseKind.Delta;
+                case 1: return PhaseKind.Fanfare;
+                case 2: return PhaseKind.Simple;
+                case 3: return PhaseKind.Whisper;
+                default: return PhaseKind.Grand;
             }
         }
 
@@ -255,7 +255,7 @@ namespace FloatClock.UI
             bool structural = _original == null || item.Mode != mode || item.Repeat != repeat
                 || item.RepeatDays != repeatDays
                 || (isAlarm && item.AlarmMinutes != alarmMinutes)
-                || (mode == ShapeKind.Alpha && item.DurationSeconds != durationSeconds)
+                || (mode == ShapeKind.Countdown && item.DurationSeconds != durationSeconds)
                 || item.Finished || item.TargetUtc == DateTime.MinValue;
 
             item.Name = string.IsNullOrWhiteSpace(NameBox.Text) ? Localizer.Translate("App_Name") : NameBox.Text.Trim();
@@ -283,7 +283,7 @@ namespace FloatClock.UI
                     else
                     {
                         item.Begin();
-                        if (item.Mode != ShapeKind.Beta)
+                        if (item.Mode != ShapeKind.Stopwatch)
                         {
                             item.TogglePause();
                         }

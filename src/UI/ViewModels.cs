@@ -14,13 +14,13 @@ namespace FloatClock.UI
         {
             var item = value as TimerItem;
             if (item == null) return string.Empty;
-            if (item.Mode == ShapeKind.Gamma)
+            if (item.Mode == ShapeKind.Alarm)
                 return Localizer.FormatText("Card_AlarmAt", new object[] { item.AlarmTimeDisplay });
             switch (item.State)
             {
-                case LevelKind.Beta:  return Localizer.Translate("State_Running");
-                case LevelKind.Gamma: return Localizer.Translate("State_Paused");
-                case LevelKind.Delta: return Localizer.Translate("State_Done");
+                case LevelKind.Running: return Localizer.Translate("State_Running");
+                case LevelKind.Paused:  return Localizer.Translate("State_Paused");
+                case LevelKind.Done:    return Localizer.Translate("State_Done");
                 default:                return string.Empty;
             }
         }

@@ -13,8 +13,8 @@ namespace Clock.Tests
         [Fact]
         public void SaveThenLoadGivesBackSettingsAndTimers()
         {
-            AppConfig config = new AppConfig { Language = "de-DE", Skin = "Neon", Volume = 35, TopMost = false, DefaultSound = PhaseKind.Beta, TrialStartUtc = new DateTime(2026, 12, 1, 8, 0, 0, DateTimeKind.Utc) };
-            TimerItem alarm = new TimerItem { Name = "Tee", Mode = ShapeKind.Gamma, AlarmMinutes = 615, Repeat = StateKind.Delta, RepeatDays = 42 };
+            AppConfig config = new AppConfig { Language = "de-DE", Skin = "Neon", Volume = 35, TopMost = false, DefaultSound = PhaseKind.Simple, TrialStartUtc = new DateTime(2026, 12, 1, 8, 0, 0, DateTimeKind.Utc) };
+            TimerItem alarm = new TimerItem { Name = "Tee", Mode = ShapeKind.Alarm, AlarmMinutes = 615, Repeat = StateKind.SelectedDays, RepeatDays = 42 };
             alarm.Begin();
             config.Timers.Add(alarm);
 
@@ -25,13 +25,13 @@ namespace Clock.Tests
             Assert.Equal("Neon", loaded.Skin);
             Assert.Equal(35, loaded.Volume);
             Assert.False(loaded.TopMost);
-            Assert.Equal(PhaseKind.Beta, loaded.DefaultSound);
+            Assert.Equal(PhaseKind.Simple, loaded.DefaultSound);
             Assert.Equal(config.TrialStartUtc, loaded.TrialStartUtc.Value.ToUniversalTime());
             TimerItem back = Assert.Single(loaded.Timers);
             Assert.Equal(alarm.Id, back.Id);
             Assert.Equal("Tee", back.Name);
-            Assert.Equal(ShapeKind.Gamma, back.Mode);
-            Assert.Equal(StateKind.Delta, back.Repeat);
+            Assert.Equal(ShapeKind.Alarm, back.Mode);
+            Assert.Equal(StateKind.SelectedDays, back.Repeat);
             Assert.Equal(42, back.RepeatDays);
             Assert.Equal(alarm.TargetUtc, back.TargetUtc);
         }

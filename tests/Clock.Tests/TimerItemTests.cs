@@ -12,18 +12,18 @@ namespace Clock.Tests
 
         private static DateTime NextAlarm(StateKind repeat, int days = 0)
         {
-            TimerItem alarm = new TimerItem { Mode = ShapeKind.Gamma, AlarmMinutes = 450, Repeat = repeat, RepeatDays = days };
+            TimerItem alarm = new TimerItem { Mode = ShapeKind.Alarm, AlarmMinutes = 450, Repeat = repeat, RepeatDays = days };
             return alarm.NextAlarmUtc(Wednesday.ToUniversalTime()).ToLocalTime();
         }
 
         [Fact]
         public void NextAlarmFollowsTheRepeatRule()
         {
-            Assert.Equal(new DateTime(2026, 12, 10, 7, 30, 0), NextAlarm(StateKind.Alpha));
-            Assert.Equal(new DateTime(2026, 12, 10, 7, 30, 0), NextAlarm(StateKind.Beta));
-            Assert.Equal(new DateTime(2026, 12, 13, 7, 30, 0), NextAlarm(StateKind.Delta, 1 << (int)DayOfWeek.Sunday));
+            Assert.Equal(new DateTime(2026, 12, 10, 7, 30, 0), NextAlarm(StateKind.Once));
+            Assert.Equal(new DateTime(2026, 12, 10, 7, 30, 0), NextAlarm(StateKind.Daily));
+            Assert.Equal(new DateTime(2026, 12, 13, 7, 30, 0), NextAlarm(StateKind.SelectedDays, 1 << (int)DayOfWeek.Sunday));
 
-            TimerItem weekdays = new TimerItem { Mode = ShapeKind.Gamma, AlarmMinutes = 450, Repeat = StateKind.Gamma };
+            TimerItem weekdays = new TimerItem { Mode = ShapeKind.Alarm, AlarmMinutes = 450, Repeat = StateKind.Weekdays };
             DateTime friday = new DateTime(2026, 12, 11, 12, 0, 0, DateTimeKind.Local);
             Assert.Equal(new DateTime(2026, 12, 14, 7, 30, 0), weekdays.NextAlarmUtc(friday.ToUniversalTime()).ToLocalTime());
         }
@@ -31,7 +31,7 @@ namespace Clock.Tests
         [Fact]
         public void OutOfRangeAlarmMinutesFallBackTo450()
         {
-            TimerItem alarm = new TimerItem { Mode = ShapeKind.Gamma, AlarmMinutes = 1440 };
+            TimerItem alarm = new TimerItem { Mode = ShapeKind.Alarm, AlarmMinutes = 1440 };
             Assert.Equal(new DateTime(2026, 12, 10, 7, 30, 0), alarm.NextAlarmUtc(Wednesday.ToUniversalTime()).ToLocalTime());
             Assert.Equal(450, alarm.AlarmMinutes);
             Assert.Equal("07:30", alarm.AlarmTimeDisplay);
@@ -41,7 +41,7 @@ namespace Clock.Tests
         public void FinishedOnceAlarmStaysFinished()
         {
             AppConfig config = new AppConfig();
-            TimerItem alarm = new TimerItem { Mode = ShapeKind.Gamma, Finished = true, TargetUtc = DateTime.UtcNow.AddMinutes(-1) };
+            TimerItem alarm = new TimerItem { Mode = ShapeKind.Alarm, Finished = true, TargetUtc = DateTime.UtcNow.AddMinutes(-1) };
             config.Timers.Add(alarm);
             DateTime target = alarm.TargetUtc;
 
@@ -51,7 +51,7 @@ namespace Clock.Tests
 
             Assert.True(alarm.Finished);
             Assert.Equal(target, alarm.TargetUtc);
-            Assert.Equal(LevelKind.Delta, alarm.State);
+            Assert.Equal(LevelKind.Done, alarm.State);
         }
     }
 }

@@ -26,7 +26,7 @@ namespace Clock.Tests
 
             Assert.Equal(new[] { countdown }, fired);
             Assert.True(countdown.Finished);
-            Assert.Equal(LevelKind.Delta, countdown.State);
+            Assert.Equal(LevelKind.Done, countdown.State);
             Assert.Equal("00:00", countdown.Display);
             Assert.Single(ConfigStorage.LoadConfig().Timers, t => t.Id == countdown.Id && t.Finished);
         }
@@ -41,7 +41,7 @@ namespace Clock.Tests
             DateTime target = countdown.TargetUtc;
 
             engine.ToggleTimerPause(countdown);
-            Assert.Equal(LevelKind.Gamma, countdown.State);
+            Assert.Equal(LevelKind.Paused, countdown.State);
             countdown.PausedAtUtc = countdown.PausedAtUtc.AddSeconds(-30);
             engine.ToggleTimerPause(countdown);
 
@@ -61,7 +61,7 @@ namespace Clock.Tests
 
             engine.RestartTimer(countdown);
             Assert.False(countdown.Finished);
-            Assert.Equal(LevelKind.Beta, countdown.State);
+            Assert.Equal(LevelKind.Running, countdown.State);
             Assert.InRange((countdown.TargetUtc - DateTime.UtcNow).TotalSeconds, 58, 60);
 
             countdown.Finished = true;
@@ -81,7 +81,7 @@ namespace Clock.Tests
             TimerService engine = new TimerService(config);
             List<TimerItem> fired = new List<TimerItem>();
             engine.TimerFinished += item => fired.Add(item);
-            TimerItem stopwatch = new TimerItem { Mode = ShapeKind.Beta, DurationSeconds = 1 };
+            TimerItem stopwatch = new TimerItem { Mode = ShapeKind.Stopwatch, DurationSeconds = 1 };
             engine.Add(stopwatch, true);
             stopwatch.Finished = true;
             engine.Refresh();
@@ -102,11 +102,11 @@ namespace Clock.Tests
         {
             AppConfig config = new AppConfig();
             TimerService engine = new TimerService(config);
-            TimerItem stopwatch = new TimerItem { Mode = ShapeKind.Beta };
+            TimerItem stopwatch = new TimerItem { Mode = ShapeKind.Stopwatch };
             engine.Add(stopwatch, false);
             stopwatch.StartedUtc = DateTime.UtcNow.AddSeconds(-75);
 
-            Assert.Equal(LevelKind.Beta, stopwatch.State);
+            Assert.Equal(LevelKind.Running, stopwatch.State);
             Assert.Equal("01:15", stopwatch.Display);
             engine.ToggleTimerPause(stopwatch);
             Assert.Equal("01:15", stopwatch.Display);

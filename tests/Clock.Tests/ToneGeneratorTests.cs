@@ -17,10 +17,10 @@ namespace Clock.Tests
         }
 
         [Theory]
-        [InlineData(PhaseKind.Alpha)]
-        [InlineData(PhaseKind.Beta)]
-        [InlineData(PhaseKind.Gamma)]
-        [InlineData(PhaseKind.Delta)]
+        [InlineData(PhaseKind.Fanfare)]
+        [InlineData(PhaseKind.Simple)]
+        [InlineData(PhaseKind.Whisper)]
+        [InlineData(PhaseKind.Grand)]
         public void WaveHasAMatchingHeaderAndFollowsTheVolume(PhaseKind sound)
         {
             byte[] wave = ToneGenerator.BuildWave(sound, 80).ToArray();
@@ -38,8 +38,8 @@ namespace Clock.Tests
         public void AnAlarmStartedDuringAPreviewIsNotStoppedByThePreviewsTimer()
         {
             FieldInfo player = typeof(ToneGenerator).GetField("player", BindingFlags.NonPublic | BindingFlags.Static);
-            ToneGenerator.PlayFor(PhaseKind.Alpha, 10, 100);
-            ToneGenerator.Play(PhaseKind.Beta, 10);
+            ToneGenerator.PlayFor(PhaseKind.Fanfare, 10, 100);
+            ToneGenerator.Play(PhaseKind.Simple, 10);
             TestSupport.RunDispatcher(0.4);
 
             Assert.NotNull(player.GetValue(null));
