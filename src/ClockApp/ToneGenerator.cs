@@ -60,17 +60,17 @@ namespace ClockApp
         }
         static double NoteFrequency(int note)
         {
-            return 440.0 * Math.Pow(2.0, (note - 69) / 12.0);
+            return BaseFrequency * Math.Pow(2.0, (note - 69) / 12.0);
         }
         static void AddNote(float[] buffer, double start, double length, int note, double gain, double decay, int harmonics)
         {
-            int startIndex = (int)(start * 44100);
-            int sampleLength = (int)(length * 44100);
+            int startIndex = (int)(start * SampleRate);
+            int sampleLength = (int)(length * SampleRate);
             if (startIndex < 0 || sampleLength <= 0) return;
             double hz = NoteFrequency(note);
             for (int s = 0; s < sampleLength && startIndex + s < buffer.Length; s++)
             {
-                double t = s / 44100.0;
+                double t = s / (double)SampleRate;
                 double attackDecay = t < 0.004 ? t / 0.004 : Math.Exp(-decay * (t - 0.004));
                 double tone = 0;
                 for (int harm = 1; harm <= harmonics; harm++)

@@ -45,8 +45,8 @@ namespace FloatClock.UI
             else
             {
                 TitleText.Text = Localizer.Translate(forceAlarm ? "Ed_AddAlarm" : "Ed_AddTitle");
-                ModeCombo.SelectedIndex = forceAlarm ? 2 : 0;
-                RepeatCombo.SelectedIndex = forceAlarm ? 1 : 0;
+                ModeCombo.SelectedIndex = forceAlarm ? (int)ShapeKind.Alarm : (int)ShapeKind.Countdown;
+                RepeatCombo.SelectedIndex = forceAlarm ? (int)StateKind.Daily : (int)StateKind.Once;
                 AlarmHourBox.Text = "7";
                 AlarmMinuteBox.Text = "30";
                 SoundCombo.SelectedIndex = SoundIndex(App.Config.DefaultSound);
@@ -180,7 +180,7 @@ namespace FloatClock.UI
             {
                 return;
             }
-            bool isAlarm = ModeCombo.SelectedIndex == 2;
+            bool isAlarm = ModeCombo.SelectedIndex == (int)ShapeKind.Alarm;
             DurationBlock.Visibility = isAlarm ? Visibility.Collapsed : Visibility.Visible;
             AlarmBlock.Visibility = isAlarm ? Visibility.Visible : Visibility.Collapsed;
             DurationError.Visibility = Visibility.Collapsed;
@@ -193,7 +193,7 @@ namespace FloatClock.UI
             {
                 return;
             }
-            DayPanel.Visibility = RepeatCombo.SelectedIndex == 3
+            DayPanel.Visibility = RepeatCombo.SelectedIndex == (int)StateKind.SelectedDays
                 ? Visibility.Visible : Visibility.Collapsed;
         }
 
@@ -210,7 +210,7 @@ namespace FloatClock.UI
 
         private void Save_Click(object sender, RoutedEventArgs e)
         {
-            bool isAlarm = ModeCombo.SelectedIndex == 2;
+            bool isAlarm = ModeCombo.SelectedIndex == (int)ShapeKind.Alarm;
 
             int durationSeconds;
             int alarmMinutes = 0;
