@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using App.Resources;
+using ClockApp;
 
 namespace FloatClock.Core
 {
@@ -14,7 +16,7 @@ namespace FloatClock.Core
         public bool LockPosition { get; set; }
         public bool StartWithWindows { get; set; }
         public bool SoundEnabled { get; set; }
-        public global::ClockApp.PhaseKind DefaultSound { get; set; }
+        public PhaseKind DefaultSound { get; set; }
         public int Volume { get; set; }
         public int AlarmSnooze { get; set; }
         public bool ShowClock { get; set; }
@@ -35,16 +37,16 @@ namespace FloatClock.Core
 
         public AppConfig()
         {
-            Language = global::App.Resources.StringTable.GetString23();
-            Skin = global::App.Resources.StringTable.GetString6();
-            AccentColor = global::App.Resources.StringTable.GetString17();
+            Language = StringTable.GetString23();
+            Skin = StringTable.GetString6();
+            AccentColor = StringTable.GetString17();
             Opacity = 0.94;
             TopMost = true;
             ClickThrough = false;
             LockPosition = false;
             StartWithWindows = false;
             SoundEnabled = true;
-            DefaultSound = global::ClockApp.PhaseKind.Grand;
+            DefaultSound = PhaseKind.Grand;
             Volume = 70;
             AlarmSnooze = 5;
             ShowClock = true;
